@@ -250,9 +250,9 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				// This hook returns a boxed true for every context name, while
-				// GetContextValue_Start, _End and _ErrHdlr return null.
-				return true;
+				// No context value is held here, so every name yields null, as
+				// GetContextValue_Start, _End and _ErrHdlr do.
+				return null;
 			}
 			catch(Exception ex)
 			{

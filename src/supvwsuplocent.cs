@@ -251,16 +251,15 @@ namespace supvwsuploc_
 		}
 		
 		/// <summary>
-		/// The plain GetContextValue returns a boxed true, while the _Start, _End and _ErrHdlr
-		/// hooks below return null. Callers comparing against null get different answers depending
-		/// on which one the host calls.
+		/// The plain GetContextValue returns null, as the _Start, _End and _ErrHdlr
+		/// hooks below do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-                // Returns a boxed bool, not a context value, for every name.
-                return true;
+                // No context value is held here, for any name.
+                return null;
 			}
 			catch (Exception e)
 			{

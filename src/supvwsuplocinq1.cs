@@ -253,9 +253,9 @@ namespace supvwsuploc_
         {
             try
             {
-                // This member returns the boxed value true for every name, while the
-                // GetContextValue stage hooks below return null.
-                return true;
+                // This member returns null for every name, as the
+                // GetContextValue stage hooks below do.
+                return null;
             }
             catch (Exception exx)
             {

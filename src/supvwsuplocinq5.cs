@@ -283,9 +283,9 @@ namespace supvwsuploc_
     {
             try
             {
-             // Every context name yields a boxed true rather than null. The GetContextValue hooks
-             // below return null instead.
-             return true;
+             // Every context name yields null, as the GetContextValue hooks
+             // below do.
+             return null;
             }
             catch (System.Exception e)
             {
@@ -1851,7 +1851,7 @@ namespace supvwsuploc_
     }
 
     /// <summary>
-    /// Returns null for every name, unlike GetContextValue, which returns a boxed true.
+    /// Returns null for every name, as GetContextValue does.
     /// </summary>
     public object GetContextValue_Start(ref string sContextName, ref Dictionary<string,object> htContextItems)
     {

@@ -310,14 +310,13 @@ namespace supvwsuploc_
 
 
 		/// <summary>
-		/// Returns a boxed true for every context name, whereas the GetContextValue_* hooks return
-		/// null.
+		/// Returns null for every context name, as the GetContextValue_* hooks do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				object retValue = true;
+				object retValue = null;
 				return retValue;
 			}
 			catch(Exception ex)

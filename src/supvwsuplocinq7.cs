@@ -245,17 +245,15 @@ sTargetURL = "";
               throw new Exception(ex.Message, ex);}
             }
          /// <summary>
-         /// Returns a boxed true for every context name. The GetContextValue_Start, _End and
-         /// _ErrHdlr hooks return null instead. Code that tests the value from this method for null
-         /// will never see null here.
+         /// Returns null for every context name, as the GetContextValue_Start, _End and
+         /// _ErrHdlr hooks do.
          /// </summary>
          public object GetContextValue(string sContextName)
         {
             try
             {
-                // Boxed bool, not a context item. A caller that casts the result to a specific
-                // context type will fail for every name.
-                return true;
+                // No context item is held here, for any name.
+                return null;
             }
             catch(Exception ex)
             { 
@@ -1218,8 +1216,7 @@ sTargetURL = "";
             }
         }
         /// <summary>
-        /// Returns null for every name, in contrast to the plain GetContextValue, which returns
-        /// true.
+        /// Returns null for every name, as the plain GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref  System.Collections.Generic.Dictionary<string, object> htContextItems)
         {

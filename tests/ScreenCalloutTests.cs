@@ -47,13 +47,13 @@ namespace supvwsuploc.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Context_value_is_true_before_and_after_it_is_set(string screen)
+        public void Context_value_is_null_before_and_after_it_is_set(string screen)
         {
             var context = (IContext)Program.CreateCallout(screen);
 
-            Assert.Equal(true, context.GetContextValue("location"));
+            Assert.Null(context.GetContextValue("location"));
             context.SetContextValue("location", "north");
-            Assert.Equal(true, context.GetContextValue("location"));
+            Assert.Null(context.GetContextValue("location"));
         }
 
         [Theory, MemberData(nameof(Screens))]
