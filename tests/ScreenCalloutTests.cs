@@ -15,10 +15,7 @@ namespace supvwsuploc.Tests
     /// <summary>Each screen's callout, created by its class name and called through the runtime's contracts.</summary>
     public class ScreenCalloutTests
     {
-        public static readonly TheoryData<string> Screens = new TheoryData<string>
-        {
-            "supvwsuplocent", "supvwsuplocinq1", "supvwsuplocinq3", "supvwsuplocinq5", "supvwsuplocinq6", "supvwsuplocinq7",
-        };
+        public static readonly TheoryData<string> Screens = new TheoryData<string>(Program.Screens);
 
         [Theory, MemberData(nameof(Screens))]
         public void Screen_contract_answers_neutral_values_and_leaves_the_screen_node_as_it_was(string screen)
