@@ -21,10 +21,9 @@ namespace supvwsuploc_
     {
         public IControl GetControl(string sControlID)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -46,10 +45,9 @@ namespace supvwsuploc_
 
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -95,10 +93,9 @@ namespace supvwsuploc_
 
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable iGlobalVariable = null;
             try
             {
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -127,10 +124,9 @@ namespace supvwsuploc_
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
             // One instance is reported for every link and data item.
-            long nCount = 1;
             try
             {
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -650,10 +646,9 @@ namespace supvwsuploc_
 
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -665,10 +660,9 @@ namespace supvwsuploc_
         }
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -683,10 +677,9 @@ namespace supvwsuploc_
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -697,10 +690,9 @@ namespace supvwsuploc_
         }
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -712,10 +704,9 @@ namespace supvwsuploc_
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -726,10 +717,9 @@ namespace supvwsuploc_
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl iCtrl = null;
             try
             {
-                return iCtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -742,10 +732,9 @@ namespace supvwsuploc_
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -756,10 +745,9 @@ namespace supvwsuploc_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -773,10 +761,9 @@ namespace supvwsuploc_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -787,10 +774,9 @@ namespace supvwsuploc_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -802,10 +788,9 @@ namespace supvwsuploc_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -816,10 +801,9 @@ namespace supvwsuploc_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -832,14 +816,9 @@ namespace supvwsuploc_
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long nCount;
             try
             {
-                // The value is assigned inside the try so that it is definitely assigned before
-                // the return.
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -850,12 +829,9 @@ namespace supvwsuploc_
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nCount;
             try
             {
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -867,12 +843,9 @@ namespace supvwsuploc_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long nCount;
             try
             {
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -883,12 +856,9 @@ namespace supvwsuploc_
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nCount;
             try
             {
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -900,12 +870,9 @@ namespace supvwsuploc_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
-            long nCount;
             try
             {
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -916,12 +883,9 @@ namespace supvwsuploc_
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref System.Exception exx)
         {
-            long nCount;
             try
             {
-                nCount = 1;
-
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1011,10 +975,9 @@ namespace supvwsuploc_
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable iGlobalVariable = null;
             try
             {
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1025,10 +988,9 @@ namespace supvwsuploc_
         }
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable iGlobalVariable = null;
             try
             {
-                return iGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {

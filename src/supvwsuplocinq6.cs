@@ -35,9 +35,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				IControl retControl = null;
-
-				return retControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -59,9 +57,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				string retValue ="";
-
-				return retValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -113,9 +109,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				IGlobalVariable retVariable = null;
-
-				return retVariable;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -136,10 +130,7 @@ namespace supvwsuploc_
 			sTargetURL = "";
 			try
 			{
-				bool retValue = true;
-	
-
-				return retValue;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -157,9 +148,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				long retValue = 1;
-
-				return retValue;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -176,9 +165,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				bool retValue= true;
-
-				return retValue;
+				return true;
 			}
 			catch(Exception ex)
 			{		
@@ -195,9 +182,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				bool retValue= true;
-
-				return retValue;
+				return true;
 			}
 			catch(Exception ex)
 			{		
@@ -214,9 +199,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				bool retValue = true;	
-
-				return retValue;
+				return true;
 			}
 			catch(Exception ex)
 			{		
@@ -281,8 +264,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				string retValue = "";
-				return retValue;
+				return "";
 			}
 			catch(Exception ex)
 			{		
@@ -316,8 +298,7 @@ namespace supvwsuploc_
 		{
 			try
 			{
-				object retValue = null;
-				return retValue;
+				return null;
 			}
 			catch(Exception ex)
 			{		
