@@ -2172,11 +2172,11 @@ namespace supvwsuploc_
 			// null session manager, must never replace the exception that is being reported.
 			try
 			{
-				ISessionManager Sm = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-				IMessage M = Sm.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// Arguments are the error code, the message text, the failing call's description,
 				// an empty detail string, and the fixed value "5", passed as given.
-				M.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 	
 			}
 			catch(Exception)

@@ -1937,11 +1937,11 @@ namespace supvwsuploc_
 				// The cast expects the session entry to be an ISessionManager. A missing entry, a
 				// missing session or no current HTTP context all end in the empty catch below, and
 				// no message is recorded.
-				ISessionManager Manager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage  myMessages=  Manager.GetMessageObject();
+				ISessionManager ISManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage  IMsg=  ISManager.GetMessageObject();
 				// The argument order is error number, message text, then the method label as the
 				// source. The last argument is passed through unchanged as the host expects it.
-				myMessages.AddMessage( sErrNumber,sErrMessage,sMethod,string.Empty,"5" );
+				IMsg.AddMessage( sErrNumber,sErrMessage,sMethod,string.Empty,"5" );
 			}
 			catch(Exception){	}
 		}               

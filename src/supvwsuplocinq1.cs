@@ -1977,13 +1977,12 @@ namespace supvwsuploc_
                 // The cast fails with an InvalidCastException if the entry holds another type. A
                 // missing entry gives null, and the next call then fails. Both cases fall into the
                 // empty catch below.
-                ISessionManager sessionContext = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage imsg;
-                imsg = sessionContext.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error number, message text and a caller label that lists the arguments are
                 // passed in that order. The fourth argument is always empty and the fifth is
                 // always "5" for every message this class raises.
-                imsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -2941,8 +2941,8 @@ namespace supvwsuploc_
 			{
 				// This is a direct cast, so an entry of another type throws InvalidCastException.
 				// The empty catch absorbs it like any other failure here.
-				ISessionManager ISManagerVar = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = ISManagerVar.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The arguments go as error number, message text, then method description. The
 				// empty string and "5" are passed unchanged on every call.
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

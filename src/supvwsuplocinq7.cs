@@ -1517,8 +1517,8 @@ sTargetURL = "";
                 // only works on a request thread where HttpContext.Current is set. A missing key
                 // gives null, and the next line then throws inside the try, which drops the
                 // message.
-                ISessionManager sManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = sManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The code, the text and the method label are passed in that order. The fourth
                 // argument is always empty and the fifth is always "5" for every message raised
                 // here, so all entries from this class share one fixed value in that position.
